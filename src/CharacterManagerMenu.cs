@@ -134,7 +134,7 @@ public class CharacterManagerMenu : MonoBehaviour
             
         }
 
-        if (PlayerPrefs.GetInt("PurpleBoatIsBought") == 0 && PlayerPrefs.GetInt("CoinNumber") >= 65) {
+        if (PlayerPrefs.GetInt("PurpleCamoBoatIsBought") == 0 && PlayerPrefs.GetInt("CoinNumber") >= 65) {
             exclam.GetComponent<Renderer> ().enabled = true;
             Debug.Log ("Can Buy13");
             
