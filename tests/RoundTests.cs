@@ -1,0 +1,125 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+public class RoundTests : Play
+{
+    static GameObject Boat => Named("boat");
+    static bool Ended => Named("DeathScreen").activeSelf;
+
+    static Vector2[] Positions(string prefix) =>
+        Engine.Objects.Where(go => go.name.StartsWith(prefix)).Select(go => (Vector2)go.transform.position).ToArray();
+
+    [Fact]
+    public void AxisSteersTheBoatUpToMapWidth()
+    {
+        StartRound();
+        Do("axis 1");
+        Wait(0.1f);
+        float x = Boat.transform.position.x;
+        Assert.InRange(x, 0.5f, 2f);
+        Wait(1f);
+        Assert.Equal(5f, Boat.transform.position.x);
+        Do("axis -1");
+        Wait(1f);
+        Assert.Equal(-5f, Boat.transform.position.x);
+    }
+
+    [Fact]
+    public void HoldButtonsMoveAllBoatsTogetherFasterOverTimeUntilAnEdge()
+    {
+        StartRound();
+        Do("down MoveLeft");
+        var first = Named("tanboat").transform.position.x;
+        Assert.True(first < 0f);
+        Assert.All(Engine.Objects.Where(go => go.GetComponent<Player>() != null), go => Assert.Equal(first, go.transform.position.x));
+        Do("up MoveLeft");
+        Wait(3f);
+        Assert.Equal(first, Named("tanboat").transform.position.x);
+
+        Do("down MoveRight");
+        Assert.True(Named("tanboat").transform.position.x - first > -first * 1.01f);
+        Wait(2f);
+        var stopped = Named("tanboat").transform.position.x;
+        Assert.InRange(stopped, 8.39f, 8.9f);
+        Wait(0.5f);
+        Assert.Equal(stopped, Named("tanboat").transform.position.x);
+        Assert.Equal(5f, Boat.transform.position.x);
+    }
+
+    [Fact]
+    public void PlaneTurnsAtTheEdgesSpeedsUpAndShiftsTheSpawnPoint()
+    {
+        StartRound();
+        var plane = Named("Airplane");
+        var point = Find<BoxSpawnPoint>().transform;
+        float x0 = plane.transform.position.x;
+        Wait(1f / 60f);
+        float early = plane.transform.position.x - x0;
+        Assert.False(plane.GetComponent<SpriteRenderer>().flipX);
+        while (plane.transform.position.x <= 7.6f)
+        {
+            Wait(1f / 60f);
+        }
+        Assert.Equal(1.502f, point.position.x, 3);
+        x0 = plane.transform.position.x;
+        Wait(1f / 60f);
+        Assert.True(plane.transform.position.x < x0);
+        Assert.True(plane.GetComponent<SpriteRenderer>().flipX);
+        Assert.True(x0 - plane.transform.position.x > early);
+        while (plane.transform.position.x >= -7.6f)
+        {
+            Wait(1f / 60f);
+        }
+        Assert.Equal(0f, point.position.x, 3);
+        Wait(1f / 60f);
+        Assert.False(plane.GetComponent<SpriteRenderer>().flipX);
+    }
+
+    [Fact]
+    public void SpawnerDropsFromBlockPrefabsAtSpawnPoints()
+    {
+        Do("click GameStart");
+        var spawner = Find<BoxSpawner>();
+        var names = spawner.blockPrefab.Select(p => p.gameObject.name + "(Clone)").Distinct().ToArray();
+        var drops = new System.Collections.Generic.List<float>();
+        Wait(1.9f);
+        while (drops.Count < 6)
+        {
+            Wait(1f / 60f);
+            foreach (var drop in Engine.Objects.Where(go => go.name.EndsWith("(Clone)") && names.Contains(go.name)).ToArray())
+            {
+                Assert.Contains(spawner.spawnPoint, p => p.position.x == drop.transform.position.x && p.position.y == drop.transform.position.y);
+                drops.Add(Time.timeSinceLevelLoad);
+                Object.Destroy(drop);
+            }
+        }
+        Assert.InRange(drops[0], 1.99f, 2.02f);
+        for (int i = 1; i < drops.Count; i++)
+        {
+            Assert.InRange(drops[i] - drops[i - 1], 0.54f, 1.42f);
+        }
+    }
+
+    [Fact]
+    public void CatchingACrateScoresAndRaisesTheBestOnlyWhenBeaten()
+    {
+        PlayerPrefs.SetInt("Highscore", 1);
+        StartRound();
+        var crate = Drop("Block", 0f, 1.8f);
+        Wait(0.4f);
+        Assert.DoesNotContain(crate, Engine.Objects);
+        Assert.Equal("1", Label("Score"));
+        Assert.Equal(1, PlayerPrefs.GetInt("CurrentScore"));
+        Assert.Equal(1, PlayerPrefs.GetInt("Highscore"));
+        Assert.Single(Clones("PlusOne"));
+        Wait(1f);
+        Assert.Empty(Clones("PlusOne"));
+
+        Drop("Block", 0f, 1.8f);
+        Wait(0.4f);
+        Assert.Equal("2", Label("Score"));
+        Assert.Equal(2, PlayerPrefs.GetInt("Highscore"));
+        Assert.False(Ended);
+    }
+}
