@@ -1,6 +1,9 @@
+using System;
+using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
+using Object = UnityEngine.Object;
 
 public class RoundTests : Play
 {
@@ -121,5 +124,108 @@ public class RoundTests : Play
         Assert.Equal("2", Label("Score"));
         Assert.Equal(2, PlayerPrefs.GetInt("Highscore"));
         Assert.False(Ended);
+    }
+
+    [Fact]
+    public void CatchingASuitcaseAddsACoinAndTheRoundGoesOn()
+    {
+        PlayerPrefs.SetInt("CoinNumber", 3);
+        StartRound();
+        var suitcase = Drop("Bomb", 0f, 1.8f);
+        Wait(0.4f);
+        Assert.Equal(4, PlayerPrefs.GetInt("CoinNumber"));
+        Assert.DoesNotContain(suitcase, Engine.Objects);
+        Assert.Single(Clones("PlusOneSuitcase"));
+        Assert.Equal("0", Label("Score"));
+        Assert.False(Ended);
+    }
+
+    [Fact]
+    public void TouchingAHazardShakesVibratesHidesTheBoatAndEndsTheRound()
+    {
+        StartRound();
+        var output = new StringWriter();
+        var console = Console.Out;
+        Console.SetOut(output);
+        try
+        {
+            Drop("Coin", 0f, 1.8f);
+            Wait(0.3f);
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+        Assert.Contains("Main Camera plays shake", output.ToString());
+        Assert.Equal(2, output.ToString().Split("vibrates").Length - 1);
+        Assert.Equal(0f, Boat.transform.localScale.x);
+        Assert.True(Ended);
+        Assert.Single(Clones("BoatEffect"));
+        Wait(0.35f);
+        Assert.Empty(Clones("BoatEffect"));
+    }
+
+    [Fact]
+    public void AMissedCrateEndsTheRoundAndShowsTheScores()
+    {
+        PlayerPrefs.SetInt("Highscore", 9);
+        StartRound();
+        Drop("Block", 0f, 1.8f);
+        Wait(0.4f);
+        var missed = Drop("Block", 3f, 1.8f);
+        Wait(0.5f);
+        Assert.True(Ended);
+        Assert.Equal("1", Label("LastScore"));
+        Assert.Equal("9", Label("BestScore"));
+        Assert.False(Boat.GetComponent<Player>().enabled);
+        Assert.False(Named("tanboat").GetComponent<Player>().enabled);
+        Assert.False(Find<Airplane>().enabled);
+        Assert.False(Find<MoveLeft>().enabled);
+        Assert.False(Find<MoveRight>().enabled);
+        Do("axis 1");
+        Wait(0.2f);
+        Assert.Equal(0f, Boat.transform.position.x);
+        Wait(4f);
+        Assert.DoesNotContain(missed, Engine.Objects);
+    }
+
+    [Fact]
+    public void AnythingTaggedBlockInTheWaterEndsTheRound()
+    {
+        StartRound();
+        var box = new GameObject("Box") { tag = "Block" };
+        box.transform.position = new Vector3(3f, 1.5f);
+        box.AddComponent<Rigidbody2D>();
+        box.AddComponent<BoxCollider2D>();
+        Wait(0.2f);
+        Assert.False(Ended);
+        Wait(0.3f);
+        Assert.True(Ended);
+        Assert.False(Boat.GetComponent<Player>().enabled);
+    }
+
+    [Fact]
+    public void MissedSuitcasesAndHazardsNeverEndTheRoundAndAreRemovedBelowTheWater()
+    {
+        StartRound();
+        var suitcase = Drop("Bomb", 3f, 1f);
+        var hazard = Drop("Coin", -3f, 1f);
+        Wait(0.5f);
+        Assert.False(Ended);
+        Assert.True(suitcase.GetComponent<Rigidbody2D>().drag == 15f && hazard.GetComponent<Rigidbody2D>().drag == 15f);
+        Wait(4f);
+        Assert.DoesNotContain(suitcase, Engine.Objects);
+        Assert.DoesNotContain(hazard, Engine.Objects);
+    }
+
+    [Fact]
+    public void FollowersStayOnThePlainBoat()
+    {
+        StartRound();
+        Do("axis 1");
+        Wait(0.5f);
+        Assert.Equal(Boat.transform.position.x, Named("BoatButton").transform.position.x);
+        Assert.Equal(Boat.transform.position.x, Named("DeathAnimations").transform.position.x);
+        Assert.True(Boat.transform.position.x > 2f);
     }
 }

@@ -1,0 +1,64 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+public class ShopTests : Play
+{
+    public ShopTests() => Do("click BoatShop");
+
+    [Fact]
+    public void BuyingTakesThePriceOnlyWithEnoughCoinsAndSelectingIsExclusive()
+    {
+        PlayerPrefs.SetInt("CoinNumber", 14);
+        Do("click TanBoatBought");
+        Assert.Equal(9, PlayerPrefs.GetInt("CoinNumber"));
+        Assert.Equal(1, PlayerPrefs.GetInt("TanBoatIsBought"));
+        Assert.False(Named("TanboatBought").activeSelf);
+        Assert.True(Named("TanboatSelectButton").activeSelf);
+        Assert.Equal("9", Label("Coins"));
+
+        Do("click GreenBoatBought");
+        Assert.Equal(9, PlayerPrefs.GetInt("CoinNumber"));
+        Assert.Equal(0, PlayerPrefs.GetInt("GreenBoatIsBought"));
+        Assert.True(Named("GreenboatBought").activeSelf);
+        Assert.False(Named("GreenboatSelectButton").activeSelf);
+
+        PlayerPrefs.SetInt("SuperBoatIsSelected", 1);
+        PlayerPrefs.SetInt("BoatIsSelected", 1);
+        Do("click TanBoatSelected");
+        Assert.Equal(new[] { "TanBoat" }, Skins.Where(s => PlayerPrefs.GetInt(s + "IsSelected", -1) == 1));
+        Assert.All(Skins.Where(s => s != "TanBoat"), s => Assert.Equal(0, PlayerPrefs.GetInt(s + "IsSelected", -1)));
+    }
+
+    [Fact]
+    public void EverySkinsBuyAndSelectWriteItsOwnKeysAndButtons()
+    {
+        foreach (var skin in Skins.Skip(1))
+        {
+            var field = skin.Replace("Boat", "boat");
+            PlayerPrefs.SetInt("CoinNumber", 150);
+            Do("click " + skin + "Bought");
+            Assert.True(PlayerPrefs.GetInt("CoinNumber") < 150, skin);
+            Assert.Equal(1, PlayerPrefs.GetInt(skin + "IsBought"));
+            Assert.False(Named(field + "Bought").activeSelf, skin);
+            Assert.True(Named(field + "SelectButton").activeSelf, skin);
+        }
+        foreach (var skin in Skins)
+        {
+            Do("click " + skin + "Selected");
+            Assert.All(Skins, s => Assert.Equal(s == skin ? 1 : 0, PlayerPrefs.GetInt(s + "IsSelected", -1)));
+        }
+    }
+
+    [Fact]
+    public void TheSkinBoughtAndSelectedInTheShopPlaysTheNextRound()
+    {
+        PlayerPrefs.SetInt("CoinNumber", 5);
+        Do("click TanBoatBought");
+        Do("click TanBoatSelected");
+        Do("click backToMenu");
+        Do("click GameStart");
+        Assert.Same(Named("tanboat").GetComponent<Player>(), Find<Player>());
+        Assert.False(Named("boat").activeSelf);
+    }
+}
