@@ -95,7 +95,7 @@ public static class Scenes
 
         var score = Label("Score");
         score.gameObject.AddComponent<Score>().scoreText = score;
-        Trigger("Water", 0f, 0f, 40f, 1f).AddComponent<Collision>().movement = players[0];
+        Trigger("Water", 0f, -0.5f, 40f, 1f).AddComponent<Collision>().movement = players[0];
         new GameObject("BoatButton").AddComponent<ButtonFollow>().boat = boats[0].transform;
         new GameObject("DeathAnimations").AddComponent<DeathAnimationsFollow>().Player = boats[0].transform;
 

@@ -32,10 +32,24 @@ public class RoundTests : Play
     public void HoldButtonsMoveAllBoatsTogetherFasterOverTimeUntilAnEdge()
     {
         StartRound();
+        var boats = Engine.Objects.Where(go => go.GetComponent<Player>() != null).ToArray();
+        boats[0].SetActive(false);
+        foreach (var (button, edge) in new[] { ("MoveLeft", -8.5f), ("MoveRight", 8.5f) })
+        {
+            foreach (var boat in boats)
+            {
+                boat.transform.position = new Vector3(edge, 1f);
+                Do("down " + button);
+                Do("up " + button);
+                Assert.All(boats, b => Assert.Equal(b == boat ? edge : 0f, b.transform.position.x));
+                boat.transform.position = new Vector3(0f, 1f);
+            }
+        }
+        boats[0].SetActive(true);
         Do("down MoveLeft");
         var first = Named("tanboat").transform.position.x;
         Assert.True(first < 0f);
-        Assert.All(Engine.Objects.Where(go => go.GetComponent<Player>() != null), go => Assert.Equal(first, go.transform.position.x));
+        Assert.All(boats, go => Assert.Equal(first, go.transform.position.x));
         Do("up MoveLeft");
         Wait(3f);
         Assert.Equal(first, Named("tanboat").transform.position.x);
@@ -69,7 +83,7 @@ public class RoundTests : Play
         Wait(1f / 60f);
         Assert.True(plane.transform.position.x < x0);
         Assert.True(plane.GetComponent<SpriteRenderer>().flipX);
-        Assert.True(x0 - plane.transform.position.x > early);
+        Assert.True(x0 - plane.transform.position.x > early * 1.05f);
         while (plane.transform.position.x >= -7.6f)
         {
             Wait(1f / 60f);
@@ -173,8 +187,13 @@ public class RoundTests : Play
         Drop("Block", 0f, 1.8f);
         Wait(0.4f);
         var missed = Drop("Block", 3f, 1.8f);
-        Wait(0.5f);
+        while (missed.transform.position.y >= 0.75f)
+        {
+            Assert.False(Ended);
+            Wait(1f / 60f);
+        }
         Assert.True(Ended);
+        Wait(1f / 60f);
         Assert.Equal("1", Label("LastScore"));
         Assert.Equal("9", Label("BestScore"));
         Assert.False(Boat.GetComponent<Player>().enabled);
@@ -197,9 +216,9 @@ public class RoundTests : Play
         box.transform.position = new Vector3(3f, 1.5f);
         box.AddComponent<Rigidbody2D>();
         box.AddComponent<BoxCollider2D>();
-        Wait(0.2f);
+        Wait(0.35f);
         Assert.False(Ended);
-        Wait(0.3f);
+        Wait(0.25f);
         Assert.True(Ended);
         Assert.False(Boat.GetComponent<Player>().enabled);
     }

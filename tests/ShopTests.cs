@@ -45,6 +45,10 @@ public class ShopTests : Play
         }
         foreach (var skin in Skins)
         {
+            foreach (var other in Skins)
+            {
+                PlayerPrefs.SetInt(other + "IsSelected", 1);
+            }
             Do("click " + skin + "Selected");
             Assert.All(Skins, s => Assert.Equal(s == skin ? 1 : 0, PlayerPrefs.GetInt(s + "IsSelected", -1)));
         }
