@@ -25,8 +25,6 @@ namespace UnityEngine
 
         public static implicit operator Vector2(Vector3 v) => new Vector2(v.x, v.y);
         public static implicit operator Vector3(Vector2 v) => new Vector3(v.x, v.y, 0f);
-
-        public override string ToString() => $"({x:0.00}, {y:0.00})";
     }
 
     public struct Vector3
@@ -47,8 +45,6 @@ namespace UnityEngine
         }
 
         public static Vector3 one => new Vector3(1f, 1f, 1f);
-
-        public override string ToString() => $"({x:0.00}, {y:0.00}, {z:0.00})";
     }
 
     public struct Quaternion
@@ -69,6 +65,6 @@ namespace UnityEngine
             minInclusive + (float)(generator.Next() / (double)(int.MaxValue - 1)) * (maxInclusive - minInclusive);
 
         public static int Range(int minInclusive, int maxExclusive) =>
-            maxExclusive <= minInclusive ? minInclusive : generator.Next(minInclusive, maxExclusive);
+            generator.Next(minInclusive, maxExclusive);
     }
 }

@@ -138,11 +138,7 @@ namespace UnityEngine
         public GameObject gameObject => owner;
         public Transform transform => owner.transform;
 
-        public string tag
-        {
-            get => owner.tag;
-            set => owner.tag = value;
-        }
+        public string tag => owner.tag;
 
         public T GetComponent<T>() => owner.GetComponent<T>();
     }

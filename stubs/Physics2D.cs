@@ -8,7 +8,6 @@ namespace UnityEngine
     public class Rigidbody2D : Component
     {
         public bool isKinematic;
-        public float gravityScale = 1f;
         public float drag;
         public float rotation;
         public Vector2 velocity;

@@ -10,8 +10,7 @@ namespace UnityEngine
     public static class Time
     {
         public static float deltaTime { get; internal set; }
-        public static float fixedDeltaTime { get; set; } = 0.02f;
-        public static float time { get; internal set; }
+        public static float fixedDeltaTime { get; } = 0.02f;
         public static float timeSinceLevelLoad { get; internal set; }
     }
 
@@ -49,7 +48,7 @@ namespace UnityEngine
             Save();
         }
 
-        public static void Save()
+        static void Save()
         {
             if (path != null)
             {

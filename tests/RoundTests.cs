@@ -183,7 +183,7 @@ public class RoundTests : Play
     public void AMissedCrateEndsTheRoundAndShowsTheScores()
     {
         PlayerPrefs.SetInt("Highscore", 9);
-        StartRound();
+        Do("click GameStart");
         Drop("Block", 0f, 1.8f);
         Wait(0.4f);
         var missed = Drop("Block", 3f, 1.8f);
@@ -199,6 +199,7 @@ public class RoundTests : Play
         Assert.False(Boat.GetComponent<Player>().enabled);
         Assert.False(Named("tanboat").GetComponent<Player>().enabled);
         Assert.False(Find<Airplane>().enabled);
+        Assert.False(Find<BoxSpawner>().enabled);
         Assert.False(Find<MoveLeft>().enabled);
         Assert.False(Find<MoveRight>().enabled);
         Do("axis 1");
