@@ -121,22 +121,25 @@ public class RoundTests : Play
     [Fact]
     public void CatchingACrateScoresAndRaisesTheBestOnlyWhenBeaten()
     {
-        PlayerPrefs.SetInt("Highscore", 1);
+        PlayerPrefs.SetInt("Highscore", 2);
         StartRound();
         var crate = Drop("Block", 0f, 1.8f);
         Wait(0.4f);
         Assert.DoesNotContain(crate, Engine.Objects);
         Assert.Equal("1", Label("Score"));
         Assert.Equal(1, PlayerPrefs.GetInt("CurrentScore"));
-        Assert.Equal(1, PlayerPrefs.GetInt("Highscore"));
+        Assert.Equal(2, PlayerPrefs.GetInt("Highscore"));
         Assert.Single(Clones("PlusOne"));
         Wait(1f);
         Assert.Empty(Clones("PlusOne"));
 
-        Drop("Block", 0f, 1.8f);
-        Wait(0.4f);
-        Assert.Equal("2", Label("Score"));
-        Assert.Equal(2, PlayerPrefs.GetInt("Highscore"));
+        for (int score = 2; score <= 3; score++)
+        {
+            Drop("Block", 0f, 1.8f);
+            Wait(0.4f);
+            Assert.Equal(score.ToString(), Label("Score"));
+            Assert.Equal(Math.Max(2, score), PlayerPrefs.GetInt("Highscore"));
+        }
         Assert.False(Ended);
     }
 
