@@ -43,13 +43,14 @@ public static class Host
         switch (words[0])
         {
             case "click":
-                var button = behaviours.FirstOrDefault(b => b.GetType().GetMethod(argument, Type.EmptyTypes) != null);
-                if (button == null)
+                var button = behaviours.Select(b => (behaviour: b, method: b.GetType().GetMethod(argument, Type.EmptyTypes)))
+                    .FirstOrDefault(b => b.method != null);
+                if (button.method == null)
                 {
                     return Refuse($"nothing here has {argument}");
                 }
                 var scene = SceneManager.GetActiveScene().buildIndex;
-                button.GetType().GetMethod(argument, Type.EmptyTypes).Invoke(button, null);
+                button.method.Invoke(button.behaviour, null);
                 Engine.Frame(FrameTime);
                 if (SceneManager.GetActiveScene().buildIndex != scene)
                 {

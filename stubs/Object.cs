@@ -18,7 +18,7 @@ namespace UnityEngine
         {
             var source = original as GameObject ?? ((Component)(Object)original).gameObject;
             var map = new Dictionary<Object, Object>();
-            var copy = new GameObject(source.name + "(Clone)", source.components.Select(c => c.GetType()), map, source);
+            var copy = new GameObject(source, map);
             foreach (var component in source.components)
             {
                 CopyFields(component, map[component], map);
@@ -97,18 +97,18 @@ namespace UnityEngine
             Engine.objects.Add(this);
         }
 
-        internal GameObject(string name, IEnumerable<Type> types, Dictionary<Object, Object> map, GameObject source)
+        internal GameObject(GameObject source, Dictionary<Object, Object> map)
         {
-            this.name = name;
+            name = source.name + "(Clone)";
             tag = source.tag;
             active = source.active;
             map[source] = this;
-            foreach (var type in types)
+            foreach (var original in source.components)
             {
-                var component = (Component)Activator.CreateInstance(type);
+                var component = (Component)Activator.CreateInstance(original.GetType());
                 component.owner = this;
                 components.Add(component);
-                map[source.components[components.Count - 1]] = component;
+                map[original] = component;
             }
         }
 
