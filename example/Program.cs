@@ -49,6 +49,11 @@ public static class Host
                 {
                     return Refuse($"nothing here has {argument}");
                 }
+                var shown = Scenes.Button(argument);
+                if (shown != null && !shown.activeInHierarchy)
+                {
+                    return Refuse($"{shown.name} isn't shown");
+                }
                 var scene = SceneManager.GetActiveScene().buildIndex;
                 button.method.Invoke(button.behaviour, null);
                 Engine.Frame(FrameTime);
@@ -95,7 +100,7 @@ public static class Host
     static void Show()
     {
         Console.WriteLine($"scene {SceneManager.GetActiveScene().buildIndex} {SceneManager.GetActiveScene().name}");
-        foreach (var go in Engine.Objects.Where(go => go.activeInHierarchy))
+        foreach (var go in Engine.Objects.Where(go => go.activeInHierarchy && go.transform.localScale.x * go.transform.localScale.y != 0f))
         {
             var text = go.GetComponent<Text>();
             if (text != null && text.enabled)
@@ -106,6 +111,10 @@ public static class Host
             if (body != null)
             {
                 Console.WriteLine(string.Format(CultureInfo.InvariantCulture, "  {0} at {1:0.00}, {2:0.00}", go.name, body.position.x, body.position.y));
+            }
+            else if (go.GetComponent<Renderer>()?.enabled == true)
+            {
+                Console.WriteLine($"  {go.name}");
             }
         }
     }

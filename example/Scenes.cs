@@ -39,9 +39,9 @@ public static class Scenes
         var camera = new GameObject("Main Camera");
         var shake = camera.AddComponent<Shake>();
         shake.camAnim = camera.AddComponent<Animator>();
-        var plusOne = Prefab("PlusOne").AddComponent<Suicide>().transform;
-        var plusOneSuitcase = Prefab("PlusOneSuitcase").AddComponent<Suicide>().transform;
-        var boatEffect = Prefab("BoatEffect").AddComponent<SuicideSplash>().transform;
+        var plusOne = Prefab(Sprite("PlusOne")).AddComponent<Suicide>().transform;
+        var plusOneSuitcase = Prefab(Sprite("PlusOneSuitcase")).AddComponent<Suicide>().transform;
+        var boatEffect = Prefab(Sprite("BoatEffect")).AddComponent<SuicideSplash>().transform;
 
         var boats = Skins.Select(f => Body(f.Name, 0f, 1f, true, 1.5f, 0.5f)).ToArray();
         var players = boats.Select(b => b.AddComponent<Player>()).ToArray();
@@ -73,7 +73,7 @@ public static class Scenes
         airplane.spawner = spawner.gameObject;
         spawner.spawnPoint = Enumerable.Range(0, 5).Select(i => At("SpawnPoint", -4f + 2f * i, 5f).transform).ToArray();
         spawner.spawnPoint[2].gameObject.AddComponent<BoxSpawnPoint>();
-        var splash = Prefab("Splash").AddComponent<SuicideSplash>().transform;
+        var splash = Prefab(Sprite("Splash")).AddComponent<SuicideSplash>().transform;
         var crate = Prefab(Body("Crate", 0f, 0f, false, 0.5f, 0.5f));
         crate.tag = "Block";
         var block = crate.AddComponent<Block>();
@@ -126,13 +126,20 @@ public static class Scenes
         var shop = new GameObject("ShopManager").AddComponent<ShopManager>();
         foreach (var field in typeof(ShopManager).GetFields().Where(f => f.FieldType == typeof(GameObject)))
         {
-            var item = new GameObject(field.Name);
-            item.SetActive(!field.Name.EndsWith("SelectButton"));
+            var button = field.Name.EndsWith("SelectButton");
+            var item = button || field.Name.EndsWith("Bought") ? Sprite(field.Name) : new GameObject(field.Name);
+            item.SetActive(!button);
             field.SetValue(shop, item);
         }
         var coins = Label("Coins");
         coins.gameObject.AddComponent<ShowCoins>().showCoins = coins;
         new GameObject("BackButton").AddComponent<FromShopToMenu>();
+    }
+
+    public static GameObject Button(string method)
+    {
+        var name = method.Replace("BoatBought", "boatBought").Replace("BoatSelected", "boatSelectButton");
+        return Engine.Objects.FirstOrDefault(go => go.name == name);
     }
 
     static void SkinManager(GameObject[] boats)
@@ -185,8 +192,6 @@ public static class Scenes
         go.transform.position = new Vector3(x, y);
         return go;
     }
-
-    static GameObject Prefab(string name) => Engine.Prefab(new GameObject(name));
 
     static GameObject Prefab(GameObject go) => Engine.Prefab(go);
 }

@@ -10,7 +10,10 @@ public class ShopTests : Play
     public void BuyingTakesThePriceOnlyWithEnoughCoinsAndSelectingIsExclusive()
     {
         PlayerPrefs.SetInt("CoinNumber", 14);
+        Assert.False(Host.Execute("click TanBoatSelected"));
+        Assert.Equal(-1, PlayerPrefs.GetInt("TanBoatIsSelected", -1));
         Do("click TanBoatBought");
+        Assert.False(Host.Execute("click TanBoatBought"));
         Assert.Equal(9, PlayerPrefs.GetInt("CoinNumber"));
         Assert.Equal(1, PlayerPrefs.GetInt("TanBoatIsBought"));
         Assert.False(Named("TanboatBought").activeSelf);
