@@ -126,9 +126,9 @@ public static class Scenes
         var shop = new GameObject("ShopManager").AddComponent<ShopManager>();
         foreach (var field in typeof(ShopManager).GetFields().Where(f => f.FieldType == typeof(GameObject)))
         {
-            var button = field.Name.EndsWith("SelectButton");
-            var item = button || field.Name.EndsWith("Bought") ? Sprite(field.Name) : new GameObject(field.Name);
-            item.SetActive(!button);
+            var selectButton = field.Name.EndsWith("SelectButton");
+            var item = selectButton || field.Name.EndsWith("Bought") ? Sprite(field.Name) : new GameObject(field.Name);
+            item.SetActive(!selectButton);
             field.SetValue(shop, item);
         }
         var coins = Label("Coins");
