@@ -11,7 +11,7 @@ public class Airplane : MonoBehaviour
 	private void Update()
 	{
         // Every 0.01 s of level time speed grows by 0.05%, stopping once it passes 15.2.
-        if (Time.timeSinceLevelLoad >= timeLimit && movespeed <= 15.2)
+        while (Time.timeSinceLevelLoad >= timeLimit && movespeed <= 15.2)
         {
             movespeed += movespeed * 0.0005f;
             timeLimit += 0.01f;

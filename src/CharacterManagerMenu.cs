@@ -55,9 +55,9 @@ public class CharacterManagerMenu : MonoBehaviour
     void Update ()
     {
 
-        // This method only ever enables the marker's renderer and never disables it. Once any
-        // check here passes, the marker stays visible even after the coins drop or the skin is
-        // bought.
+        // The marker is hidden first and shown again below only while a check passes, so it goes
+        // away once the coins drop or the skin is bought.
+        exclam.GetComponent<Renderer> ().enabled = false;
         if (PlayerPrefs.GetInt("TanBoatIsBought") == 0 && PlayerPrefs.GetInt("CoinNumber") >= 5 ) {
             // Only the Renderer is toggled, so the exclam GameObject stays active either way and
             // any other components on it keep running. This line throws if exclam has no Renderer
@@ -591,6 +591,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             deliriousboat.SetActive (false);
             gucciboat.SetActive (false);
             purplecamoboat.SetActive (false);
@@ -623,7 +624,9 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
+            gucciboat.SetActive (false);
             purplecamoboat.SetActive (false);
             tigerboat.SetActive (false);
             happyboat.SetActive (false);
@@ -654,6 +657,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
             deliriousboat.SetActive (false);
             purplecamoboat.SetActive (false);
@@ -686,6 +690,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
             deliriousboat.SetActive (false);
             gucciboat.SetActive (false);
@@ -718,6 +723,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
             deliriousboat.SetActive (false);
             gucciboat.SetActive (false);
@@ -750,6 +756,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
             deliriousboat.SetActive (false);
             gucciboat.SetActive (false);
@@ -782,6 +789,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
             deliriousboat.SetActive (false);
             gucciboat.SetActive (false);
@@ -814,6 +822,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
             deliriousboat.SetActive (false);
             gucciboat.SetActive (false);
@@ -846,6 +855,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
             deliriousboat.SetActive (false);
             gucciboat.SetActive (false);
@@ -878,6 +888,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
             deliriousboat.SetActive (false);
             gucciboat.SetActive (false);
@@ -910,6 +921,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
             deliriousboat.SetActive (false);
             gucciboat.SetActive (false);
@@ -942,6 +954,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
             deliriousboat.SetActive (false);
             gucciboat.SetActive (false);
@@ -974,6 +987,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
             deliriousboat.SetActive (false);
             gucciboat.SetActive (false);
@@ -1006,6 +1020,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
             deliriousboat.SetActive (false);
             gucciboat.SetActive (false);
@@ -1038,6 +1053,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
             deliriousboat.SetActive (false);
             gucciboat.SetActive (false);
@@ -1070,6 +1086,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
             deliriousboat.SetActive (false);
             gucciboat.SetActive (false);
@@ -1102,6 +1119,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
             deliriousboat.SetActive (false);
             gucciboat.SetActive (false);
@@ -1134,6 +1152,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
             deliriousboat.SetActive (false);
             gucciboat.SetActive (false);
@@ -1166,6 +1185,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
             deliriousboat.SetActive (false);
             gucciboat.SetActive (false);
@@ -1200,6 +1220,7 @@ public class CharacterManagerMenu : MonoBehaviour
             emeraldboat.SetActive (false);
             goldboat.SetActive (false);
             mixedredgreenboat.SetActive (false);
+            camoboat.SetActive (false);
             whitetigerboat.SetActive (false);
             deliriousboat.SetActive (false);
             gucciboat.SetActive (false);

@@ -52,16 +52,14 @@ public class MoveLeft : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 
     void Update()
     {
-        // Speed grows by 0.01153846 percent per step, at most one step per frame. Stepping only
-        // while the speed is at most 25 lets it finish just above 25.
-        if (Time.timeSinceLevelLoad >= TimeLimit && movespeed <= 25)
+        // Speed grows by 0.01153846 percent per step, one step for each 0.01 s of level time, so
+        // a frame takes as many steps as it covers. Stepping only while the speed is at most 25
+        // lets it finish just above 25.
+        while (Time.timeSinceLevelLoad >= TimeLimit && movespeed <= 25)
         {
-            // Example: 13 × 1.0001153846 ≈ 13.0015. About 5,670 steps take it from 13 to 25. At 60
-            // frames per second that is about 94 seconds, since a frame allows only one step even
-            // when TimeLimit has fallen behind.
+            // Example: 13 × 1.0001153846 ≈ 13.0015. About 5,670 steps take it from 13 to 25, which
+            // is about 57 seconds at any frame rate.
             movespeed += movespeed * 0.0001153846f;
-            // TimeLimit can lag behind level time on slow frames, so growth then follows the frame
-            // rate rather than a 0.01 second clock.
             TimeLimit += .01f;
         }
 

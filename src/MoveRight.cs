@@ -52,15 +52,13 @@ public class MoveRight : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 
     void Update()
     {
-        // At most one step per frame, each multiplying the speed by 1.0001153846. Checking for "at
-        // most 25" lets the speed end slightly above 25.
-        if (Time.timeSinceLevelLoad >= TimeLimit && movespeed <= 25)
+        // One step for each 0.01 s of level time, each multiplying the speed by 1.0001153846.
+        // Checking for "at most 25" lets the speed end slightly above 25.
+        while (Time.timeSinceLevelLoad >= TimeLimit && movespeed <= 25)
         {
-            // Example: from 13, about 5,670 steps reach 25. That is roughly 94 seconds at 60
-            // frames per second, because each frame gives only one step.
+            // Example: from 13, about 5,670 steps reach 25. That is roughly 57 seconds at any
+            // frame rate.
             movespeed += movespeed * 0.0001153846f;
-            // On slow frames TimeLimit falls behind level time, so the speed-up then follows the
-            // frame count.
             TimeLimit += .01f;
         }
 

@@ -438,7 +438,7 @@ public partial class ShopManager : MonoBehaviour
     {
         // The amount checked here and the amount deducted on line 370 are separate literals, so
         // each must be edited on its own.
-        if (PlayerPrefs.GetInt("CoinNumber") >= 45)
+        if (PlayerPrefs.GetInt("CoinNumber") >= 40)
         {
             Debug.Log("is clicked");
             PlayerPrefs.SetInt("CoinNumber", PlayerPrefs.GetInt("CoinNumber") - 40);
@@ -492,7 +492,7 @@ public partial class ShopManager : MonoBehaviour
     {
         // The amount checked here and the amount deducted on line 416 are separate literals, so
         // each must be edited on its own.
-        if (PlayerPrefs.GetInt("CoinNumber") >= 50)
+        if (PlayerPrefs.GetInt("CoinNumber") >= 45)
         {
             Debug.Log("is clicked");
             PlayerPrefs.SetInt("CoinNumber", PlayerPrefs.GetInt("CoinNumber") - 45);

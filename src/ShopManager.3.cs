@@ -68,12 +68,11 @@ public partial class ShopManager : MonoBehaviour
 	{
 		// PlayerPrefs.GetInt returns 0 for a key that was never saved, so a new player with no
 		// CoinNumber fails this check and nothing changes.
-		if (PlayerPrefs.GetInt("CoinNumber") >= 55)
+		if (PlayerPrefs.GetInt("CoinNumber") >= 50)
 		{
 			// This logs only when the purchase goes through, not when the balance is too low.
 			Debug.Log("is clicked");
-			// A balance of 55 is required here, but 50 is taken off. A player holding exactly 55
-			// coins keeps 5 after this purchase.
+			// A player holding exactly 50 coins ends with 0 after this purchase.
 			PlayerPrefs.SetInt("CoinNumber", PlayerPrefs.GetInt("CoinNumber") - 50);
 			// The flag is stored as 1 so the owned state survives a restart. The buttons below
 			// only change the scene for this session.
@@ -140,9 +139,9 @@ public partial class ShopManager : MonoBehaviour
 	/// </summary>
 	public void DeliriousBoatBought()
 	{
-		// The player needs 60 coins to buy this skin, but 55 are deducted. With 60 coins the
+		// The player needs 55 coins to buy this skin, and 55 are deducted. With 60 coins the
 		// balance ends at 5.
-		if (PlayerPrefs.GetInt("CoinNumber") >= 60)
+		if (PlayerPrefs.GetInt("CoinNumber") >= 55)
 		{
 			Debug.Log("is clicked");
 			// Reading CoinNumber again rather than caching it gives the same value, since nothing
@@ -205,12 +204,12 @@ public partial class ShopManager : MonoBehaviour
 	/// </summary>
 	public void GucciBoatBought()
 	{
-		// The player needs 65 coins, and 60 are taken off. With 70 coins the balance ends at 10.
-		if (PlayerPrefs.GetInt("CoinNumber") >= 65)
+		// The player needs 60 coins, and 60 are taken off. With 70 coins the balance ends at 10.
+		if (PlayerPrefs.GetInt("CoinNumber") >= 60)
 		{
 			Debug.Log("is clicked");
-			// The subtraction cannot go below zero, because the check above needs 5 more coins
-			// than are removed.
+			// The subtraction cannot go below zero, because the check above needs as many coins as
+			// are removed.
 			PlayerPrefs.SetInt("CoinNumber", PlayerPrefs.GetInt("CoinNumber") - 60);
 			PlayerPrefs.SetInt("GucciBoatIsBought", 1);
 			GucciboatBought.SetActive(false);
@@ -268,11 +267,11 @@ public partial class ShopManager : MonoBehaviour
 	/// </summary>
 	public void PurpleCamoBoatBought()
 	{
-		// The player needs 70 coins, and 65 are deducted. With 70 coins the balance ends at 5.
-		if (PlayerPrefs.GetInt("CoinNumber") >= 70)
+		// The player needs 65 coins, and 65 are deducted. With 70 coins the balance ends at 5.
+		if (PlayerPrefs.GetInt("CoinNumber") >= 65)
 		{
 			Debug.Log("is clicked");
-			// The balance stays at 5 or more, because the check above requires 70.
+			// The balance stays at 0 or more, because the check above requires 65.
 			PlayerPrefs.SetInt("CoinNumber", PlayerPrefs.GetInt("CoinNumber") - 65);
 			PlayerPrefs.SetInt("PurpleCamoBoatIsBought", 1);
 			PurpleCamoboatBought.SetActive(false);
@@ -330,8 +329,8 @@ public partial class ShopManager : MonoBehaviour
 	/// </summary>
 	public void TigerBoatBought()
 	{
-		// From this skin onward, the required balance equals the amount deducted. A player with
-		// exactly 75 coins ends with 0.
+		// The required balance equals the amount deducted. A player with exactly 75 coins ends
+		// with 0.
 		if (PlayerPrefs.GetInt("CoinNumber") >= 75)
 		{
 			Debug.Log("is clicked");

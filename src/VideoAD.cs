@@ -54,11 +54,19 @@ public class VideoAD : MonoBehaviour
         suitcase6.SetActive(true);
 
         yield return new WaitForSeconds(1f);
-        // Show returns at once, and nothing here waits for the ad to finish.
-        Advertisement.Show("rewardedVideo");
-        // Adds 10 to the saved coin total, starting from 0 if none is stored. Player reads it only
-        // in Start.
-        PlayerPrefs.SetInt("CoinNumber", PlayerPrefs.GetInt("CoinNumber") + 10);
+        // The coins are given only when the ad reports that it was watched to the end.
+        Advertisement.Show("rewardedVideo", new ShowOptions
+        {
+            resultCallback = result =>
+            {
+                if (result == ShowResult.Finished)
+                {
+                    // Adds 10 to the saved coin total, starting from 0 if none is stored. Player
+                    // reads it only in Start.
+                    PlayerPrefs.SetInt("CoinNumber", PlayerPrefs.GetInt("CoinNumber") + 10);
+                }
+            }
+        });
 
     }
 

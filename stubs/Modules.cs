@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's UI Text, EventSystems pointer handlers, SceneManagement and the
 // Unity Ads service. Scenes are built by the host, registered here by build index; an ad is not
-// played, only reported.
+// played, only reported, and it ends as watched to the end unless a test sets another outcome.
 using System;
 using System.Collections.Generic;
 
@@ -74,14 +74,33 @@ namespace UnityEngine.SceneManagement
 
 namespace UnityEngine.Advertisements
 {
+    public enum ShowResult
+    {
+        Failed,
+        Skipped,
+        Finished
+    }
+
+    public class ShowOptions
+    {
+        public Action<ShowResult> resultCallback;
+    }
+
     public static class Advertisement
     {
         static bool ready = true;
+        static ShowResult outcome = ShowResult.Finished;
 
         public static void SetReady(bool value) => ready = value;
 
+        public static void SetOutcome(ShowResult value) => outcome = value;
+
         public static bool IsReady(string placementId) => ready;
 
-        public static void Show(string placementId) => Console.WriteLine($"ad {placementId} shown");
+        public static void Show(string placementId, ShowOptions showOptions)
+        {
+            Console.WriteLine($"ad {placementId} shown, {outcome.ToString().ToLower()}");
+            showOptions.resultCallback?.Invoke(outcome);
+        }
     }
 }

@@ -105,25 +105,35 @@ public class MenuTests : Play
     }
 
     [Fact]
-    public void EverySkinsSelectionShowsOnlyThatBoat()
+    public void EverySkinsSelectionShowsOnlyThatBoatAfterAnyNeighbour()
     {
-        for (int i = 0; i < Skins.Length; i++)
+        foreach (var order in new[] { Skins, Skins.Reverse().ToArray() })
         {
-            PlayerPrefs.DeleteAll();
-            PlayerPrefs.SetInt(Skins[i] + "IsSelected", 1);
-            Reload();
-            var shown = Engine.Objects.Where(go => go.name.EndsWith("boat") && go.activeSelf).Select(go => go.name);
-            Assert.Equal(new[] { Skins[i].ToLower() }, shown);
+            foreach (var skin in order)
+            {
+                foreach (var other in Skins)
+                {
+                    PlayerPrefs.SetInt(other + "IsSelected", other == skin ? 1 : 0);
+                }
+                Wait(0.05f);
+                var shown = Engine.Objects.Where(go => go.name.EndsWith("boat") && go.activeSelf).Select(go => go.name);
+                Assert.Equal(new[] { skin.ToLower() }, shown);
+            }
         }
     }
 
     [Fact]
-    public void RewardedVideoAddsTenCoinsASecondAfterTheSuitcasesShow()
+    public void RewardedVideoAddsTenCoinsASecondAfterTheSuitcasesShowOnlyWhenWatchedToTheEnd()
     {
         var suitcases = Engine.Objects.Where(go => go.name.StartsWith("suitcase")).ToArray();
         PlayerPrefs.SetInt("CoinNumber", 5);
         Wait(0.05f);
         Assert.True(Named("VideoMark").GetComponent<Renderer>().enabled);
+        Advertisement.SetOutcome(ShowResult.Skipped);
+        Do("click WatchVideo");
+        Wait(1.1f);
+        Assert.Equal(5, PlayerPrefs.GetInt("CoinNumber"));
+        Advertisement.SetOutcome(ShowResult.Finished);
         Do("click WatchVideo");
         Assert.Equal(7, suitcases.Count(s => s.activeSelf));
         Assert.Equal("5", Label("Coins"));

@@ -14,6 +14,7 @@ public abstract class Play
     {
         PlayerPrefs.DeleteAll();
         Advertisement.SetReady(true);
+        Advertisement.SetOutcome(ShowResult.Finished);
         Input.SetAxis("Horizontal", 0f);
         Host.Start();
     }

@@ -13,6 +13,12 @@ public class RoundTests : Play
     static Vector2[] Positions(string prefix) =>
         Engine.Objects.Where(go => go.name.StartsWith(prefix)).Select(go => (Vector2)go.transform.position).ToArray();
 
+    static void AssertGrewOnceEachHundredthOfASecond(float step, float start, float growth)
+    {
+        double steps = Math.Log(Math.Abs(step) / Time.deltaTime / start) / Math.Log(1 + growth);
+        Assert.InRange(steps, Time.timeSinceLevelLoad * 100 - 2, Time.timeSinceLevelLoad * 100 + 1);
+    }
+
     [Fact]
     public void AxisSteersTheBoatUpToMapWidth()
     {
@@ -49,6 +55,7 @@ public class RoundTests : Play
         Do("down MoveLeft");
         var first = Named("tanboat").transform.position.x;
         Assert.True(first < 0f);
+        AssertGrewOnceEachHundredthOfASecond(first, 13f, 0.0001153846f);
         Assert.All(boats, go => Assert.Equal(first, go.transform.position.x));
         Do("up MoveLeft");
         Wait(3f);
@@ -56,6 +63,7 @@ public class RoundTests : Play
 
         Do("down MoveRight");
         Assert.True(Named("tanboat").transform.position.x - first > -first * 1.01f);
+        AssertGrewOnceEachHundredthOfASecond(Named("tanboat").transform.position.x - first, 13f, 0.0001153846f);
         Wait(2f);
         var stopped = Named("tanboat").transform.position.x;
         Assert.InRange(stopped, 8.39f, 8.9f);
@@ -84,6 +92,7 @@ public class RoundTests : Play
         Assert.True(plane.transform.position.x < x0);
         Assert.True(plane.GetComponent<SpriteRenderer>().flipX);
         Assert.True(x0 - plane.transform.position.x > early * 1.05f);
+        AssertGrewOnceEachHundredthOfASecond(x0 - plane.transform.position.x, 3f, 0.0005f);
         while (plane.transform.position.x >= -7.6f)
         {
             Wait(1f / 60f);

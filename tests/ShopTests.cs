@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -34,17 +35,32 @@ public class ShopTests : Play
     }
 
     [Fact]
-    public void EverySkinsBuyAndSelectWriteItsOwnKeysAndButtons()
+    public void EverySkinsBuyAndSelectWriteItsOwnKeysAndButtonsAndTakeExactlyThePriceChecked()
     {
+        var prices = new Dictionary<string, int>();
         foreach (var skin in Skins.Skip(1))
         {
             var field = skin.Replace("Boat", "boat");
             PlayerPrefs.SetInt("CoinNumber", 150);
             Do("click " + skin + "Bought");
-            Assert.True(PlayerPrefs.GetInt("CoinNumber") < 150, skin);
+            prices[skin] = 150 - PlayerPrefs.GetInt("CoinNumber");
+            Assert.True(prices[skin] > 0, skin);
             Assert.Equal(1, PlayerPrefs.GetInt(skin + "IsBought"));
             Assert.False(Named(field + "Bought").activeSelf, skin);
             Assert.True(Named(field + "SelectButton").activeSelf, skin);
+        }
+        Do("click backToMenu");
+        Do("click BoatShop");
+        foreach (var skin in Skins.Skip(1))
+        {
+            PlayerPrefs.SetInt(skin + "IsBought", 0);
+            PlayerPrefs.SetInt("CoinNumber", prices[skin] - 1);
+            Do("click " + skin + "Bought");
+            Assert.Equal(prices[skin] - 1, PlayerPrefs.GetInt("CoinNumber"));
+            PlayerPrefs.SetInt("CoinNumber", prices[skin]);
+            Do("click " + skin + "Bought");
+            Assert.Equal(1, PlayerPrefs.GetInt(skin + "IsBought"));
+            Assert.Equal(0, PlayerPrefs.GetInt("CoinNumber"));
         }
         foreach (var skin in Skins)
         {
