@@ -7,8 +7,8 @@ using Xunit;
 
 public abstract class Play
 {
-    protected static readonly string[] Skins = typeof(ShopManager).GetMethods()
-        .Where(m => m.Name.EndsWith("BoatSelected")).Select(m => m.Name.Replace("Selected", "")).ToArray();
+    protected static readonly string[] Skins = typeof(ShopManager).GetFields()
+        .Where(f => f.Name.EndsWith("boatStill")).Select(f => f.Name.Replace("boatStill", "Boat")).ToArray();
 
     protected Play()
     {
