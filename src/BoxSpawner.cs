@@ -8,7 +8,7 @@ public class BoxSpawner : MonoBehaviour
     public Transform Coin;
 
     public float WaveCount;
-    private int SkyDiver;
+    private int prefabIndex;
 
     private void Start()
     {
@@ -33,7 +33,7 @@ public class BoxSpawner : MonoBehaviour
         SpawnRate = Random.Range(0.55f, 1.4f);
 
         // Prefab index 0 to 39; blockPrefab needs at least 40 entries.
-        SkyDiver = Random.Range(0, 40);
+        prefabIndex = Random.Range(0, 40);
     }
 
     public void RightPosition()
@@ -64,7 +64,7 @@ public class BoxSpawner : MonoBehaviour
         {
             if (index == i)
             {
-                Instantiate(blockPrefab[SkyDiver], spawnPoint[i].position, Quaternion.identity);
+                Instantiate(blockPrefab[prefabIndex], spawnPoint[i].position, Quaternion.identity);
             }
         }
     }

@@ -11,10 +11,10 @@ public class Suicide : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        StartCoroutine(PlusOneRoutine());
+        StartCoroutine(DestroyRoutine());
         
     }
-    IEnumerator PlusOneRoutine()
+    IEnumerator DestroyRoutine()
    {
      // The delay uses scaled time, so if timeScale is 0 the object is never removed.
      yield return new WaitForSeconds(1f);

@@ -11,10 +11,10 @@ public class SuicideSplash : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        StartCoroutine(PlusOneRoutine());
+        StartCoroutine(DestroyRoutine());
         
     }
-    IEnumerator PlusOneRoutine()
+    IEnumerator DestroyRoutine()
    {
      // 0.33333334f is the float closest to one third of a second.
      yield return new WaitForSeconds(0.33333334f);

@@ -38,11 +38,11 @@ public class VideoAD : MonoBehaviour
         // Does nothing if no ad is ready, so no coins are added.
         if (Advertisement.IsReady("rewardedVideo"))
         {
-            StartCoroutine(PlusOneRoutine());
+            StartCoroutine(VideoRoutine());
         }
     }
 
-    IEnumerator PlusOneRoutine()
+    IEnumerator VideoRoutine()
     {
         // The suitcases appear first, one second before the ad opens.
         suitcase.SetActive(true);
