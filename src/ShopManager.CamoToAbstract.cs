@@ -3,15 +3,6 @@ using UnityEngine.UI;
 
 public partial class ShopManager : MonoBehaviour
 {
-	/// <summary>
-	///
-	///
-	///
-	///     Camo
-	///
-	///
-	///
-	/// </summary>
 	public void CamoBoatSelected()
 	{
 		// The chosen skin's own key is written as 1 first. It is left out of the clearing list
@@ -51,19 +42,6 @@ public partial class ShopManager : MonoBehaviour
 		PlayerPrefs.SetInt("SuperBoatIsSelected", 0);
 	}
 
-	/// <summary>
-	///
-	///
-	///
-	///
-	///
-	///     WhiteTigerBoat
-	///
-	///
-	///
-	///
-	///
-	/// </summary>
 	public void WhiteTigerBoatBought()
 	{
 		// PlayerPrefs.GetInt returns 0 for a key that was never saved, so a new player with no
@@ -124,19 +102,6 @@ public partial class ShopManager : MonoBehaviour
 		PlayerPrefs.SetInt("SuperBoatIsSelected", 0);
 	}
 
-	/// <summary>
-	///
-	///
-	///
-	///
-	///
-	///     DeliriousBoat
-	///
-	///
-	///
-	///
-	///
-	/// </summary>
 	public void DeliriousBoatBought()
 	{
 		// The player needs 55 coins to buy this skin, and 55 are deducted. With 60 coins the
@@ -191,17 +156,6 @@ public partial class ShopManager : MonoBehaviour
 		PlayerPrefs.SetInt("SuperBoatIsSelected", 0);
 	}
 
-	/// <summary>
-	///
-	///
-	///
-	///
-	///     GucciBoat
-	///
-	///
-	///
-	///
-	/// </summary>
 	public void GucciBoatBought()
 	{
 		// The player needs 60 coins, and 60 are taken off. With 70 coins the balance ends at 10.
@@ -254,17 +208,6 @@ public partial class ShopManager : MonoBehaviour
 		PlayerPrefs.SetInt("SuperBoatIsSelected", 0);
 	}
 
-	/// <summary>
-	///
-	///
-	///
-	///
-	///     PurpleCamoBoat
-	///
-	///
-	///
-	///
-	/// </summary>
 	public void PurpleCamoBoatBought()
 	{
 		// The player needs 65 coins, and 65 are deducted. With 70 coins the balance ends at 5.
@@ -316,17 +259,6 @@ public partial class ShopManager : MonoBehaviour
 		PlayerPrefs.SetInt("SuperBoatIsSelected", 0);
 	}
 
-	/// <summary>
-	///
-	///
-	///
-	///
-	///     TigerBoat
-	///
-	///
-	///
-	///
-	/// </summary>
 	public void TigerBoatBought()
 	{
 		// The required balance equals the amount deducted. A player with exactly 75 coins ends
@@ -380,17 +312,6 @@ public partial class ShopManager : MonoBehaviour
 		PlayerPrefs.SetInt("SuperBoatIsSelected", 0);
 	}
 
-	/// <summary>
-	///
-	///
-	///
-	///
-	///     HappyBoat
-	///
-	///
-	///
-	///
-	/// </summary>
 	public void HappyBoatBought()
 	{
 		// The player needs 80 coins, and exactly 80 are taken. With 100 coins the balance ends at
@@ -442,17 +363,6 @@ public partial class ShopManager : MonoBehaviour
 		PlayerPrefs.SetInt("SuperBoatIsSelected", 0);
 	}
 
-	/// <summary>
-	///
-	///
-	///
-	///
-	///     IceBoat
-	///
-	///
-	///
-	///
-	/// </summary>
 	public void IceBoatBought()
 	{
 		// The player needs 85 coins, and exactly 85 are deducted.
@@ -503,17 +413,6 @@ public partial class ShopManager : MonoBehaviour
 		PlayerPrefs.SetInt("SuperBoatIsSelected", 0);
 	}
 
-	/// <summary>
-	///
-	///
-	///
-	///
-	///     VanossBoat
-	///
-	///
-	///
-	///
-	/// </summary>
 	public void VanossBoatBought()
 	{
 		// The player needs 90 coins, and exactly 90 are deducted.
@@ -564,17 +463,6 @@ public partial class ShopManager : MonoBehaviour
 		PlayerPrefs.SetInt("SuperBoatIsSelected", 0);
 	}
 
-	/// <summary>
-	///
-	///
-	///
-	///
-	///     AbstractBoat
-	///
-	///
-	///
-	///
-	/// </summary>
 	public void AbstractBoatBought()
 	{
 		// The player needs 95 coins, and exactly 95 are deducted. With 95 coins the balance ends

@@ -134,11 +134,7 @@ public partial class ShopManager : MonoBehaviour
     public GameObject YeezyboatBackground;
     public GameObject Yeezyboatselected;
     public GameObject YeezyboatBought;
-    /// <summary>
-    /// The doubled space in this declaration does not change anything; the field works like the
-    /// other select buttons.
-    /// </summary>
-    public GameObject  YeezyboatSelectButton;
+    public GameObject YeezyboatSelectButton;
     public GameObject GhostboatStill;
     public GameObject GhostboatBackground;
     public GameObject Ghostboatselected;
@@ -158,7 +154,7 @@ public partial class ShopManager : MonoBehaviour
     public GameObject DarkboatBackground;
     public GameObject Darkboatselected;
     public GameObject DarkboatBought;
-    public GameObject  DarkboatSelectButton;
+    public GameObject DarkboatSelectButton;
     public GameObject VolcanoboatStill;
     public GameObject VolcanoboatBackground;
     public GameObject Volcanoboatselected;
@@ -182,7 +178,7 @@ public partial class ShopManager : MonoBehaviour
     public GameObject SuperboatBackground;
     public GameObject Superboatselected;
     public GameObject SuperboatBought;
-    public GameObject  SuperboatSelectButton;
+    public GameObject SuperboatSelectButton;
    
   
 
