@@ -44,8 +44,8 @@ public partial class ShopManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Wired to the tan skin's buy button. Repeat purchases depend on line 50 hiding that button,
-    /// since nothing here checks TanBoatIsBought first.
+    /// Wired to the tan skin's buy button. Repeat purchases depend on this method hiding that
+    /// button, since nothing here checks TanBoatIsBought first.
     /// </summary>
     public void TanBoatBought()
     {
@@ -436,7 +436,7 @@ public partial class ShopManager : MonoBehaviour
     /// </summary>
     public void MixedRedGreenBoatBought()
     {
-        // The amount checked here and the amount deducted on line 370 are separate literals, so
+        // The amount checked here and the amount deducted below are separate literals, so
         // each must be edited on its own.
         if (PlayerPrefs.GetInt("CoinNumber") >= 40)
         {
@@ -490,7 +490,7 @@ public partial class ShopManager : MonoBehaviour
     /// </summary>
     public void CamoBoatBought()
     {
-        // The amount checked here and the amount deducted on line 416 are separate literals, so
+        // The amount checked here and the amount deducted below are separate literals, so
         // each must be edited on its own.
         if (PlayerPrefs.GetInt("CoinNumber") >= 45)
         {
